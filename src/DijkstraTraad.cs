@@ -99,8 +99,8 @@ namespace GraphGUI
                     // Pause point: after the sleep, Monitor.Wait blocks inside lock (this) until
                     // the form calls Pulse on this same object.
                     System.Threading.Thread.Sleep(formen.getTime());
-                    if (formen.getRunningState())
-                        lock (this)
+                    lock (this)
+                        if (formen.getRunningState())
                         {
                             System.Threading.Monitor.Wait(this);
                         }
@@ -119,8 +119,8 @@ namespace GraphGUI
                     formen.flytTxtTilListBox();
 
                     System.Threading.Thread.Sleep(formen.getTime());
-                    if (formen.getRunningState())
-                        lock (this)
+                    lock (this)
+                        if (formen.getRunningState())
                         {
                             System.Threading.Monitor.Wait(this);
                         }
@@ -132,8 +132,8 @@ namespace GraphGUI
                     formen.drawVertexDijkstra(v);
 
                     System.Threading.Thread.Sleep(formen.getTime());
-                    if (formen.getRunningState())
-                        lock (this)
+                    lock (this)
+                        if (formen.getRunningState())
                         {
                             System.Threading.Monitor.Wait(this);
                         }
@@ -158,8 +158,8 @@ namespace GraphGUI
                         while (!backtracker.navn.Equals(navnPaaStartVertex))
                         {
                             System.Threading.Thread.Sleep(formen.getTime());
-                            if (formen.getRunningState())
-                                lock (this)
+                            lock (this)
+                                if (formen.getRunningState())
                                 {
                                     System.Threading.Monitor.Wait(this);
                                 }
@@ -180,8 +180,8 @@ namespace GraphGUI
                     
                     //Children tjekkes og tilføjes priorityQueue`n
                     System.Threading.Thread.Sleep(formen.getTime());
-                    if (formen.getRunningState())
-                        lock (this)
+                    lock (this)
+                        if (formen.getRunningState())
                         {
                             System.Threading.Monitor.Wait(this);
                         }
@@ -223,8 +223,8 @@ namespace GraphGUI
                                 itemEdge.vertex.previousVertex = v;
                                 queue.Add(itemEdge.vertex);
                                 System.Threading.Thread.Sleep(formen.getTime());
-                                if (formen.getRunningState())
-                                    lock (this)
+                                lock (this)
+                                    if (formen.getRunningState())
                                     {
                                         System.Threading.Monitor.Wait(this);
                                     }
@@ -243,8 +243,8 @@ namespace GraphGUI
                                 vertexToOverwrite.previousVertex = v;
 
                                 System.Threading.Thread.Sleep(formen.getTime());
-                                if (formen.getRunningState())
-                                    lock (this)
+                                lock (this)
+                                    if (formen.getRunningState())
                                     {
                                         System.Threading.Monitor.Wait(this);
                                     }
@@ -256,8 +256,8 @@ namespace GraphGUI
                             }else if (!addtoqueue && !notfound)
                             {
                                 System.Threading.Thread.Sleep(formen.getTime());
-                                if (formen.getRunningState())
-                                    lock (this)
+                                lock (this)
+                                    if (formen.getRunningState())
                                     {
                                         System.Threading.Monitor.Wait(this);
                                     }
@@ -271,8 +271,8 @@ namespace GraphGUI
                         else
                         {
                             System.Threading.Thread.Sleep(formen.getTime());
-                            if (formen.getRunningState())
-                                lock (this)
+                            lock (this)
+                                if (formen.getRunningState())
                                 {
                                     System.Threading.Monitor.Wait(this);
                                 }

@@ -148,11 +148,11 @@ namespace GraphGUI
             return tid;
         }
 
+        // Read without Invoke, since the search calls it inside lock (traad) and the UI thread
+        // takes that lock to pulse; turning Pause off sets Checked before it pulses.
         public bool getRunningState()
         {
-            bool pause = false;
-            paaUI(() => pause = checkBoxPause.Checked);
-            return pause;
+            return checkBoxPause.Checked;
         }
 
         public void visPanels()

@@ -19,7 +19,7 @@ namespace GraphGUI
         /// <summary>
         /// Starting bound for print: only paths with total weight of at most 100 are reported.
         /// </summary>
-        public int vægt = 100;
+        public int vægt = 101;
         public int lengthFromStartVertex;
         public Vertex previousVertex;
 
@@ -30,15 +30,15 @@ namespace GraphGUI
         }
 
         /// <summary>
-        /// Recursively walks outward, recording and logging a path only when its weight is at most
-        /// the best seen so far. Equal weights count as better, and vægt is not reset between
-        /// calls.
+        /// Recursively walks outward, recording and logging a path only when its weight is below
+        /// the best seen so far. Equal weights do not count as better, so a cycle of weight zero
+        /// ends, and vægt is not reset between calls.
         /// </summary>
         public void print(string kommerFra, int nyVægt,string slutVertex)
         {
 
             bool oprettet = false;
-            if (nyVægt <= vægt)
+            if (nyVægt < vægt)
             {
                 oprettet = true;
                 vægt = nyVægt;

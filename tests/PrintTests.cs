@@ -13,13 +13,14 @@ namespace GraphGUI.Tests
             addEdge("A", "B", "2");
             addEdge("B", "C", "3");
             addEdge("A", "C", "10");
+            addEdge("C", "C", "0");
             type("textBoxStart", "A");
             type("textBoxDestination", "C");
             press("buttonPrint");
             Assert.Contains("Fra: -A-B nyVægt: 2", log());
             Assert.Contains("fundet slut: C", log());
             Assert.Contains("Fra: -A-B-C nyVægt: 5", log());
-            Assert.DoesNotContain(log(), line => line.StartsWith("Fra: -A-C"));
+            Assert.DoesNotContain(log(), line => line.StartsWith("Fra: -A-C") || line.StartsWith("Fra: -A-B-C-C"));
 
             type("textBoxStart", "X");
             press("buttonPrint");
