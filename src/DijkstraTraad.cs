@@ -71,27 +71,25 @@ namespace GraphGUI
                 formen.addToListbox(" ");
                 formen.addToListbox(" ");
 
-                bool trol = true;
-                // trol turns false only when the destination is dequeued, which tells the end
+                bool searching = true;
+                // searching turns false only when the destination is dequeued, which tells the end
                 // message apart from an emptied queue.
-                while (queue.Count>0 && trol==true)
+                while (queue.Count>0 && searching==true)
                 {
 
                     //priorityqueen gennem går:
-                    int lengthfromStartVertex = 1000000000;
+                    int shortestLength = 1000000000;
                     // Linear scan for the smallest distance; strict less-than keeps the first of
                     // equal entries. Entries of 1000000000 or more are never picked, so v would
                     // stay the last dequeued vertex.
-                    int listIndex = 0;
                     foreach (Vertex itemQueue in queue)
                     {
                         //Den korteste Vertex i Priority Queue`n findes.
-                        if (itemQueue.lengthFromStartVertex < lengthfromStartVertex )
+                        if (itemQueue.lengthFromStartVertex < shortestLength )
                         {
-                            v = queue[listIndex];
-                            lengthfromStartVertex=itemQueue.lengthFromStartVertex;
+                            v = itemQueue;
+                            shortestLength=itemQueue.lengthFromStartVertex;
                         }
-                        listIndex++;
                     }
                     //Er Vertex'en den korteste er slettet fra Priority Queue`n.
                     queue.Remove(v);
@@ -173,7 +171,7 @@ namespace GraphGUI
                         formen.addToListbox("   backtracking: " + navnPaaStartVertex);
                         formen.flytTxtTilListBox();
                         
-                        trol = false;
+                        searching = false;
                         break;
                     }
 
@@ -198,7 +196,7 @@ namespace GraphGUI
                         if (!itemEdge.vertex.visited)
                         {
                             bool addtoqueue = true;
-                            bool notfound=false;
+                            bool overwrite=false;
                             foreach (Vertex itemQueue in queue)
                             {
                                 if (itemQueue.navn.Equals(itemEdge.vertex.navn))
@@ -209,7 +207,7 @@ namespace GraphGUI
                                     // distances are kept.
                                     if(v.lengthFromStartVertex + weight < itemQueue.lengthFromStartVertex)
                                     {
-                                        notfound=true;
+                                        overwrite=true;
                                     }else
                                     {
                                         addtoqueue=false;
@@ -217,7 +215,7 @@ namespace GraphGUI
                                 }
                             }
 
-                            if (addtoqueue && !notfound)
+                            if (addtoqueue && !overwrite)
                             {
                                 itemEdge.vertex.lengthFromStartVertex = v.lengthFromStartVertex + weight;
                                 itemEdge.vertex.previousVertex = v;
@@ -233,7 +231,7 @@ namespace GraphGUI
                                 formen.flytTxtTilListBox();
 
                                 formen.printPriorityQueue(queue);
-                            }else if (addtoqueue && notfound)
+                            }else if (addtoqueue && overwrite)
                             {
                                 //Overwrite
 
@@ -253,7 +251,7 @@ namespace GraphGUI
                                 formen.flytTxtTilListBox();
 
                                 formen.printPriorityQueue(queue);
-                            }else if (!addtoqueue && !notfound)
+                            }else if (!addtoqueue && !overwrite)
                             {
                                 System.Threading.Thread.Sleep(formen.getTime());
                                 lock (this)
@@ -283,7 +281,7 @@ namespace GraphGUI
                     }
                 }
                 // Reached when the queue empties before the destination was dequeued.
-                if (trol)
+                if (searching)
                 {
                     formen.addToListbox("  --------------------------------------------------------------------------------------------------------------------------------");
                     formen.addToListbox("             Could not reach the destination: " + navnPaaStopVertex);

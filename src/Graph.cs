@@ -72,18 +72,18 @@ namespace GraphGUI
         /// </summary>
         public string findVertexCloseTo(int x, int y)
         {
-            string naavn = "-";
+            string navn = "-";
             foreach (Vertex item in grafList)
             {
                 if (x-item.pos_X > 0 && (x - item.pos_X < 20))
                 {
                     if (y-item.pos_Y > 0 && (y - item.pos_Y < 20))
                     {
-                        naavn = item.navn;
+                        navn = item.navn;
                     }
                 }
             }
-            return naavn;
+            return navn;
         }
 
         /// <summary>
