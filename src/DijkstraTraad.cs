@@ -98,7 +98,7 @@ namespace GraphGUI
                     // the form calls Pulse on this same object.
                     System.Threading.Thread.Sleep(formen.getTime());
                     lock (this)
-                        if (formen.getRunningState())
+                        if (formen.getPauseState())
                         {
                             System.Threading.Monitor.Wait(this);
                         }
@@ -118,7 +118,7 @@ namespace GraphGUI
 
                     System.Threading.Thread.Sleep(formen.getTime());
                     lock (this)
-                        if (formen.getRunningState())
+                        if (formen.getPauseState())
                         {
                             System.Threading.Monitor.Wait(this);
                         }
@@ -131,7 +131,7 @@ namespace GraphGUI
 
                     System.Threading.Thread.Sleep(formen.getTime());
                     lock (this)
-                        if (formen.getRunningState())
+                        if (formen.getPauseState())
                         {
                             System.Threading.Monitor.Wait(this);
                         }
@@ -157,7 +157,7 @@ namespace GraphGUI
                         {
                             System.Threading.Thread.Sleep(formen.getTime());
                             lock (this)
-                                if (formen.getRunningState())
+                                if (formen.getPauseState())
                                 {
                                     System.Threading.Monitor.Wait(this);
                                 }
@@ -179,7 +179,7 @@ namespace GraphGUI
                     //Children tjekkes og tilføjes priorityQueue`n
                     System.Threading.Thread.Sleep(formen.getTime());
                     lock (this)
-                        if (formen.getRunningState())
+                        if (formen.getPauseState())
                         {
                             System.Threading.Monitor.Wait(this);
                         }
@@ -222,7 +222,7 @@ namespace GraphGUI
                                 queue.Add(itemEdge.vertex);
                                 System.Threading.Thread.Sleep(formen.getTime());
                                 lock (this)
-                                    if (formen.getRunningState())
+                                    if (formen.getPauseState())
                                     {
                                         System.Threading.Monitor.Wait(this);
                                     }
@@ -242,7 +242,7 @@ namespace GraphGUI
 
                                 System.Threading.Thread.Sleep(formen.getTime());
                                 lock (this)
-                                    if (formen.getRunningState())
+                                    if (formen.getPauseState())
                                     {
                                         System.Threading.Monitor.Wait(this);
                                     }
@@ -255,7 +255,7 @@ namespace GraphGUI
                             {
                                 System.Threading.Thread.Sleep(formen.getTime());
                                 lock (this)
-                                    if (formen.getRunningState())
+                                    if (formen.getPauseState())
                                     {
                                         System.Threading.Monitor.Wait(this);
                                     }
@@ -270,7 +270,7 @@ namespace GraphGUI
                         {
                             System.Threading.Thread.Sleep(formen.getTime());
                             lock (this)
-                                if (formen.getRunningState())
+                                if (formen.getPauseState())
                                 {
                                     System.Threading.Monitor.Wait(this);
                                 }

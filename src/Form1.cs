@@ -150,7 +150,7 @@ namespace GraphGUI
 
         // Read without Invoke, since the search calls it inside lock (traad) and the UI thread
         // takes that lock to pulse; turning Pause off sets Checked before it pulses.
-        public bool getRunningState()
+        public bool getPauseState()
         {
             return checkBoxPause.Checked;
         }
