@@ -5,7 +5,7 @@ namespace GraphGUI.Tests
     public class PrintTests : FormDriver
     {
         [Fact]
-        public void prints_the_paths_that_are_no_heavier_than_the_best_so_far()
+        public void prints_the_paths_that_are_lighter_than_the_best_so_far()
         {
             addVertex("A", 50, 50);
             addVertex("B", 150, 50);
